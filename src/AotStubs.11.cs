@@ -10,8 +10,7 @@ using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_Transform_localScale()

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the operators would be missing again at runtime.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub follows one of three shapes. Equality and inequality stubs apply the operator
