@@ -206,8 +206,8 @@ namespace Unity.VisualScripting
 
 namespace Unity.VisualScripting.FullSerializer
 {
-    // AotStubs.cs imports this namespace and names none of its types; a using of a namespace
-    // needs at least one type in it.
+    // AotStubs.ModuleAndScriptOperators.cs imports this namespace and names none of its types; a
+    // using of a namespace needs at least one type in it.
     public static class Placeholder
     {
     }
