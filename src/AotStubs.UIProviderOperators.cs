@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // A default value is enough here. The body only has to compile so the ahead-of-time
             // compiler sees these types and calls, and the operand's value has no bearing on that.
             // The default leaves arg1 null, so the conversion below gives false.
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             // Assigning an Object to a bool makes the compiler emit a call to UnityEngine.Object's
             // implicit conversion operator. That call is the reference that keeps the operator in
             // the build.
@@ -47,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both operands are left at their defaults. Only the types matter for what gets
             // compiled.
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             // This compiles to a call to UnityEngine.Object's == overload rather than a plain
             // reference comparison, so the overload is kept. With both operands null the result is
             // true.
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ColorBlock_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             // This compiles to a call to UnityEngine.Object's != overload, so the overload is
             // kept. With both operands null the result is false.
             System.Boolean op_Inequality = arg1 != arg2;
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Dropdown_DropdownEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Dropdown_DropdownEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Dropdown_DropdownEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Dropdown_OptionDataList_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Dropdown_OptionDataList_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Dropdown_OptionDataList_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_FontData_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_FontData_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_FontData_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_EndEditEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_EndEditEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_EndEditEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_OnChangeEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_OnChangeEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_OnChangeEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_SubmitEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_SubmitEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_InputField_SubmitEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_MaskableGraphic_CullStateChangedEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_MaskableGraphic_CullStateChangedEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -350,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_MaskableGraphic_CullStateChangedEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Navigation_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Navigation_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Navigation_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Scrollbar_ScrollEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Scrollbar_ScrollEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Scrollbar_ScrollEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -438,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ScrollRect_ScrollRectEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ScrollRect_ScrollRectEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_ScrollRect_ScrollRectEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Slider_SliderEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Slider_SliderEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Slider_SliderEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_SpriteState_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_SpriteState_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_SpriteState_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Toggle_ToggleEvent_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Toggle_ToggleEvent_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_UI_Toggle_ToggleEvent_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -631,7 +631,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2x2_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2x2_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_bool2x2_op_Inequality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Inequality = arg1 != arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret37 = invoker36.Invoke(null, arg1, arg2);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_quaternion_op_Implicit()
         {
-            UnityEngine.Object arg1 = default(UnityEngine.Object);;
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             System.Boolean op_Implicit = arg1;
             StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker32 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
             object ret33 = invoker32.Invoke(null, arg1);
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Unity_Mathematics_quaternion_op_Equality()
         {
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            UnityEngine.Object arg2 = default(UnityEngine.Object);;
+            UnityEngine.Object arg2 = default(UnityEngine.Object);
             System.Boolean op_Equality = arg1 == arg2;
             StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker34 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
             object ret35 = invoker34.Invoke(null, arg1, arg2);
