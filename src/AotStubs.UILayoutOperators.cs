@@ -22,22 +22,22 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator declared on UnityEngine.Object. A bare expression such as arg0 != arg1 is
             // not a valid C# statement, so the result has to be assigned to something. With both
             // operands at their default of null, this evaluates to false.
-            var o = arg0 != arg1;
+            var result = arg0 != arg1;
             // Constructing the generic invoker with these exact type arguments is what makes the
             // ahead-of-time compiler emit native code for this instantiation. A graph node that
             // calls a two-operand static operator returning bool relies on that code. Only the
             // type arguments decide what gets generated; the constructor argument plays no part in
             // it.
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are called, the one taking the operands and the parameterless
             // one, so that each gets a compiled body for this instantiation. Removing either call
             // can leave that path without native code. The failure would then show only in an
             // ahead-of-time build, not in the editor.
-            _o_.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // The parameterless call takes no operands. It is a separate overload on the invoker,
             // which is why it is listed after the call that passes arg0 and arg1 rather than
             // replacing it.
-            _o_.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -55,17 +55,17 @@ namespace Unity.VisualScripting.Generated.Aot
             // which is what graphs use to test a component for truth. That conversion reports
             // false for a null reference and for a destroyed object, so the default operand here
             // yields false.
-            var o = (bool)arg0;
+            var result = (bool)arg0;
             // This is the one-operand counterpart of the invoker used by the binary stubs. Its
             // type arguments are the operand and the bool result. It is a distinct generic
             // instantiation, so it needs its own native code even though the binary form is
             // already generated.
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Both overloads are called for the same reason as in the binary stubs: each must be
             // compiled for this instantiation, or that call path has no native code in an
             // ahead-of-time build.
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -76,10 +76,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's equality operator treats a destroyed object as equal to null, which
             // reference equality does not. A graph that compares a component against null depends
             // on this overload being kept. With both operands at null, this evaluates to true.
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -87,20 +87,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -108,10 +108,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -119,20 +119,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Mask_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -140,14 +140,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
+            var result = arg0 == arg1;
             // Every binary stub constructs the same StaticFunctionInvoker<Object, Object, bool>.
             // The repetition costs nothing at build time, because one generated instantiation
             // serves all of them. Keeping each stub self-contained also lets any single one be
             // removed without affecting the rest.
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -155,20 +155,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -176,10 +176,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -187,20 +187,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -208,10 +208,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -219,20 +219,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -240,10 +240,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -251,20 +251,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -272,10 +272,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -283,20 +283,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -304,10 +304,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -315,20 +315,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -336,10 +336,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -347,20 +347,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -368,10 +368,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -379,20 +379,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -400,10 +400,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -411,20 +411,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -432,10 +432,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -443,20 +443,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -464,10 +464,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -475,20 +475,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -496,10 +496,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -507,20 +507,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -528,10 +528,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -539,20 +539,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -560,10 +560,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -571,20 +571,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -592,10 +592,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -603,10 +603,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -618,10 +618,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -629,10 +629,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -640,20 +640,20 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 != arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o = (bool)arg0;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0);
-            _o_.Invoke(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -661,10 +661,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o = arg0 == arg1;
-            var _o_ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _o_.Invoke(null, arg0, arg1);
-            _o_.Invoke(null);
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
