@@ -28,16 +28,16 @@ namespace Unity.VisualScripting.Generated.Aot
             // code for that exact instantiation. The type arguments must match the operator's
             // parameter and return types. Any other pair would keep a different instantiation and
             // leave this one missing.
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
             // A static operator has no instance, so the target passed is a default object. This
             // call form takes the operand after the target.
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
             // This call form has no operand, so it references a second Invoke signature that a
             // graph may reach on the same invoker type.
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         /// <summary>
@@ -57,14 +57,14 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is a different closed type from the one-operand invoker in the truth-test stub,
             // so each operator arity needs its own instantiation.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
             // Both operands follow the default target, in the same left-right order as the type
             // arguments.
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         /// <summary>
@@ -80,12 +80,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object to reach the overload.
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -98,12 +98,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -113,12 +113,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -128,12 +128,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -146,12 +146,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -161,12 +161,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -176,12 +176,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -194,12 +194,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -209,12 +209,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -224,12 +224,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -242,12 +242,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -257,12 +257,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -272,12 +272,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -289,12 +289,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -304,12 +304,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -319,12 +319,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -337,12 +337,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -352,12 +352,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -367,12 +367,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -384,12 +384,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -399,12 +399,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -414,12 +414,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -431,12 +431,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -446,12 +446,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -461,12 +461,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -479,12 +479,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -494,12 +494,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -509,12 +509,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -527,12 +527,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -542,12 +542,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -557,12 +557,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -574,12 +574,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -589,12 +589,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -604,12 +604,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -622,12 +622,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -637,12 +637,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -652,12 +652,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -669,12 +669,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -684,12 +684,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -699,12 +699,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -717,12 +717,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -732,12 +732,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -747,12 +747,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -764,12 +764,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -779,12 +779,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -794,12 +794,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -812,12 +812,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -827,12 +827,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -842,12 +842,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -859,12 +859,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -874,12 +874,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -889,12 +889,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -907,12 +907,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> target1 =
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 
-            target1.Invoke(default(object), arg0);
+            invoker.Invoke(default(object), arg0);
 
-            target1.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -922,12 +922,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 == arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target2 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target2.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target2.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
         
         [Preserve]
@@ -937,12 +937,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = (arg0 != arg1);
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> target3 =
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
                 new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 
-            target3.Invoke(default(object), arg0, arg1);
+            invoker.Invoke(default(object), arg0, arg1);
 
-            target3.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
     }
 }
