@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // its implicit conversion operator, and that reference is what keeps the operator in
             // the build. Deleting the line because it looks dead removes the operator. At run time
             // the conversion is false for null, and for a destroyed object too.
-            bool arg0 = obj;
+            bool result = obj;
             // The invoker is constructed with null because this stub never runs. Only the closed
             // generic type StaticFunctionInvoker<UnityEngine.Object, bool> has to exist in the
             // build. An ahead-of-time compiler emits code only for the generic instantiations it
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // type's overloaded == operator rather than plain reference equality. If either local
             // were typed as object, the reference comparison would be chosen and the operator
             // would no longer be kept. For two nulls, as here, the operator yields true.
-            bool arg1 = obj == obj2;
+            bool result = obj == obj2;
             // Equality and inequality share the shape (UnityEngine.Object, UnityEngine.Object) to
             // bool. They therefore need the same three-argument invoker instantiation, and
             // repeating it across stubs is harmless.
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             // != is an operator of its own, separate from ==, so it needs a direct reference here.
             // This holds even though the invoker type matches the one in the equality stub.
-            bool arg2 = obj != obj2;
+            bool result = obj != obj2;
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker2.Invoke(null, obj, obj2);
             invoker2.Invoke(null);
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Local names are scoped to their method, so the running numbers on arg and invoker
             // only need to be unique inside each stub. They carry no meaning for the build.
             UnityEngine.Object obj = null;
-            bool arg3 = obj;
+            bool result = obj;
             var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker3.Invoke(null, obj);
             invoker3.Invoke(null);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg4 = obj == obj2;
+            bool result = obj == obj2;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker4.Invoke(null, obj, obj2);
             invoker4.Invoke(null);
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg5 = obj != obj2;
+            bool result = obj != obj2;
             var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker5.Invoke(null, obj, obj2);
             invoker5.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg6 = obj;
+            bool result = obj;
             var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker6.Invoke(null, obj);
             invoker6.Invoke(null);
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg7 = obj == obj2;
+            bool result = obj == obj2;
             var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker7.Invoke(null, obj, obj2);
             invoker7.Invoke(null);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg8 = obj != obj2;
+            bool result = obj != obj2;
             var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker8.Invoke(null, obj, obj2);
             invoker8.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg9 = obj;
+            bool result = obj;
             var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker9.Invoke(null, obj);
             invoker9.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg10 = obj == obj2;
+            bool result = obj == obj2;
             var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker10.Invoke(null, obj, obj2);
             invoker10.Invoke(null);
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg11 = obj != obj2;
+            bool result = obj != obj2;
             var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker11.Invoke(null, obj, obj2);
             invoker11.Invoke(null);
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg12 = obj;
+            bool result = obj;
             var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker12.Invoke(null, obj);
             invoker12.Invoke(null);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg13 = obj == obj2;
+            bool result = obj == obj2;
             var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker13.Invoke(null, obj, obj2);
             invoker13.Invoke(null);
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg14 = obj != obj2;
+            bool result = obj != obj2;
             var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker14.Invoke(null, obj, obj2);
             invoker14.Invoke(null);
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg15 = obj;
+            bool result = obj;
             var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker15.Invoke(null, obj);
             invoker15.Invoke(null);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg16 = obj == obj2;
+            bool result = obj == obj2;
             var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker16.Invoke(null, obj, obj2);
             invoker16.Invoke(null);
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg17 = obj != obj2;
+            bool result = obj != obj2;
             var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker17.Invoke(null, obj, obj2);
             invoker17.Invoke(null);
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg18 = obj;
+            bool result = obj;
             var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker18.Invoke(null, obj);
             invoker18.Invoke(null);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg19 = obj == obj2;
+            bool result = obj == obj2;
             var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker19.Invoke(null, obj, obj2);
             invoker19.Invoke(null);
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg20 = obj != obj2;
+            bool result = obj != obj2;
             var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker20.Invoke(null, obj, obj2);
             invoker20.Invoke(null);
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg21 = obj;
+            bool result = obj;
             var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker21.Invoke(null, obj);
             invoker21.Invoke(null);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg22 = obj == obj2;
+            bool result = obj == obj2;
             var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker22.Invoke(null, obj, obj2);
             invoker22.Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg23 = obj != obj2;
+            bool result = obj != obj2;
             var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker23.Invoke(null, obj, obj2);
             invoker23.Invoke(null);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg24 = obj;
+            bool result = obj;
             var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker24.Invoke(null, obj);
             invoker24.Invoke(null);
@@ -331,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg25 = obj == obj2;
+            bool result = obj == obj2;
             var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker25.Invoke(null, obj, obj2);
             invoker25.Invoke(null);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg26 = obj != obj2;
+            bool result = obj != obj2;
             var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker26.Invoke(null, obj, obj2);
             invoker26.Invoke(null);
@@ -352,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg27 = obj;
+            bool result = obj;
             var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker27.Invoke(null, obj);
             invoker27.Invoke(null);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg28 = obj == obj2;
+            bool result = obj == obj2;
             var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker28.Invoke(null, obj, obj2);
             invoker28.Invoke(null);
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg29 = obj != obj2;
+            bool result = obj != obj2;
             var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker29.Invoke(null, obj, obj2);
             invoker29.Invoke(null);
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg30 = obj;
+            bool result = obj;
             var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker30.Invoke(null, obj);
             invoker30.Invoke(null);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg31 = obj == obj2;
+            bool result = obj == obj2;
             var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker31.Invoke(null, obj, obj2);
             invoker31.Invoke(null);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg32 = obj != obj2;
+            bool result = obj != obj2;
             var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker32.Invoke(null, obj, obj2);
             invoker32.Invoke(null);
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg33 = obj;
+            bool result = obj;
             var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker33.Invoke(null, obj);
             invoker33.Invoke(null);
@@ -427,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg34 = obj == obj2;
+            bool result = obj == obj2;
             var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker34.Invoke(null, obj, obj2);
             invoker34.Invoke(null);
@@ -438,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg35 = obj != obj2;
+            bool result = obj != obj2;
             var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker35.Invoke(null, obj, obj2);
             invoker35.Invoke(null);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg36 = obj;
+            bool result = obj;
             var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker36.Invoke(null, obj);
             invoker36.Invoke(null);
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg37 = obj == obj2;
+            bool result = obj == obj2;
             var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker37.Invoke(null, obj, obj2);
             invoker37.Invoke(null);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg38 = obj != obj2;
+            bool result = obj != obj2;
             var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker38.Invoke(null, obj, obj2);
             invoker38.Invoke(null);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg39 = obj;
+            bool result = obj;
             var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker39.Invoke(null, obj);
             invoker39.Invoke(null);
@@ -491,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg40 = obj == obj2;
+            bool result = obj == obj2;
             var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker40.Invoke(null, obj, obj2);
             invoker40.Invoke(null);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg41 = obj != obj2;
+            bool result = obj != obj2;
             var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker41.Invoke(null, obj, obj2);
             invoker41.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg42 = obj;
+            bool result = obj;
             var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker42.Invoke(null, obj);
             invoker42.Invoke(null);
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg43 = obj == obj2;
+            bool result = obj == obj2;
             var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker43.Invoke(null, obj, obj2);
             invoker43.Invoke(null);
@@ -534,7 +534,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg44 = obj != obj2;
+            bool result = obj != obj2;
             var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker44.Invoke(null, obj, obj2);
             invoker44.Invoke(null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg45 = obj;
+            bool result = obj;
             var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker45.Invoke(null, obj);
             invoker45.Invoke(null);
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg46 = obj == obj2;
+            bool result = obj == obj2;
             var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker46.Invoke(null, obj, obj2);
             invoker46.Invoke(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object obj = null;
             UnityEngine.Object obj2 = null;
-            bool arg47 = obj != obj2;
+            bool result = obj != obj2;
             var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker47.Invoke(null, obj, obj2);
             invoker47.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Implicit()
         {
             UnityEngine.Object obj = null;
-            bool arg48 = obj;
+            bool result = obj;
             var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker48.Invoke(null, obj);
             invoker48.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj2 = null;
             // The statically typed operands select the overloaded == operator, as in the earlier
             // equality stubs.
-            bool arg49 = obj == obj2;
+            bool result = obj == obj2;
             var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker49.Invoke(null, obj, obj2);
             invoker49.Invoke(null);
