@@ -51,28 +51,28 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Transform_Rotate()
         {
             (((UnityEngine.Transform)null)).Rotate(default(float), default(float), default(float));
-            { var action = new InstanceActionInvoker<UnityEngine.Transform, float, float, float>(null); ((InvokerBase)action).Invoke(null, default(float), default(float), default(float)); ((InvokerBase)action).Invoke(null); }
+            { var action = new InstanceActionInvoker<UnityEngine.Transform, float, float, float>(null); action.Invoke(null, default(float), default(float), default(float)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_Vector3_Distance()
         {
             { var _ = UnityEngine.Vector3.Distance(default(UnityEngine.Vector3), default(UnityEngine.Vector3)); }
-            { var func = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float>(null); ((InvokerBase)func).Invoke(null, default(UnityEngine.Vector3), default(UnityEngine.Vector3)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float>(null); func.Invoke(null, default(UnityEngine.Vector3), default(UnityEngine.Vector3)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_TweenSettingsExtensions_SetEase()
         {
             { var _ = DG.Tweening.TweenSettingsExtensions.SetEase<DG.Tweening.Tween>(default(DG.Tweening.Tween), default(DG.Tweening.Ease)); }
-            { var func = new StaticFunctionInvoker<DG.Tweening.Tween, DG.Tweening.Ease, DG.Tweening.Tween>(null); ((InvokerBase)func).Invoke(null, default(DG.Tweening.Tween), default(DG.Tweening.Ease)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<DG.Tweening.Tween, DG.Tweening.Ease, DG.Tweening.Tween>(null); func.Invoke(null, default(DG.Tweening.Tween), default(DG.Tweening.Ease)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_DOTweenModuleUI_DOFade()
         {
             { var _ = DG.Tweening.DOTweenModuleUI.DOFade(default(UnityEngine.UI.Image), default(float), default(float)); }
-            { var func = new StaticFunctionInvoker<UnityEngine.UI.Image, float, float, DG.Tweening.Core.TweenerCore<UnityEngine.Color, UnityEngine.Color, DG.Tweening.Plugins.Options.ColorOptions>>(null); ((InvokerBase)func).Invoke(null, default(UnityEngine.UI.Image), default(float), default(float)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<UnityEngine.UI.Image, float, float, DG.Tweening.Core.TweenerCore<UnityEngine.Color, UnityEngine.Color, DG.Tweening.Plugins.Options.ColorOptions>>(null); func.Invoke(null, default(UnityEngine.UI.Image), default(float), default(float)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -86,49 +86,49 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Audio_AudioMixer_SetFloat()
         {
             (((UnityEngine.Audio.AudioMixer)null)).SetFloat(default(string), default(float));
-            { var func = new InstanceFunctionInvoker<UnityEngine.Audio.AudioMixer, string, float, bool>(null); ((InvokerBase)func).Invoke(null, default(string), default(float)); ((InvokerBase)func).Invoke(null); }
+            { var func = new InstanceFunctionInvoker<UnityEngine.Audio.AudioMixer, string, float, bool>(null); func.Invoke(null, default(string), default(float)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_TweenSettingsExtensions_AppendInterval()
         {
             { var _ = DG.Tweening.TweenSettingsExtensions.AppendInterval(default(DG.Tweening.Sequence), default(float)); }
-            { var func = new StaticFunctionInvoker<DG.Tweening.Sequence, float, DG.Tweening.Sequence>(null); ((InvokerBase)func).Invoke(null, default(DG.Tweening.Sequence), default(float)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<DG.Tweening.Sequence, float, DG.Tweening.Sequence>(null); func.Invoke(null, default(DG.Tweening.Sequence), default(float)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_DOTween_Sequence()
         {
             DG.Tweening.DOTween.Sequence();
-            { var func = new StaticFunctionInvoker<DG.Tweening.Sequence>(null); ((InvokerBase)func).Invoke(null); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<DG.Tweening.Sequence>(null); func.Invoke(null); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_TweenSettingsExtensions_Append()
         {
             { var _ = DG.Tweening.TweenSettingsExtensions.Append(default(DG.Tweening.Sequence), default(DG.Tweening.Tween)); }
-            { var func = new StaticFunctionInvoker<DG.Tweening.Sequence, DG.Tweening.Tween, DG.Tweening.Sequence>(null); ((InvokerBase)func).Invoke(null, default(DG.Tweening.Sequence), default(DG.Tweening.Tween)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<DG.Tweening.Sequence, DG.Tweening.Tween, DG.Tweening.Sequence>(null); func.Invoke(null, default(DG.Tweening.Sequence), default(DG.Tweening.Tween)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_TweenSettingsExtensions_SetLoops()
         {
             { var _ = DG.Tweening.TweenSettingsExtensions.SetLoops<DG.Tweening.Tween>(default(DG.Tweening.Tween), default(int)); }
-            { var func = new StaticFunctionInvoker<DG.Tweening.Tween, int, DG.Tweening.Tween>(null); ((InvokerBase)func).Invoke(null, default(DG.Tweening.Tween), default(int)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<DG.Tweening.Tween, int, DG.Tweening.Tween>(null); func.Invoke(null, default(DG.Tweening.Tween), default(int)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_DOTweenModuleUI_DOAnchorPosY()
         {
             { var _ = DG.Tweening.DOTweenModuleUI.DOAnchorPosY(default(UnityEngine.RectTransform), default(float), default(float), default(bool)); }
-            { var func = new StaticFunctionInvoker<UnityEngine.RectTransform, float, float, bool, DG.Tweening.Core.TweenerCore<UnityEngine.Vector2, UnityEngine.Vector2, DG.Tweening.Plugins.Options.VectorOptions>>(null); ((InvokerBase)func).Invoke(null, default(UnityEngine.RectTransform), default(float), default(float), default(bool)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<UnityEngine.RectTransform, float, float, bool, DG.Tweening.Core.TweenerCore<UnityEngine.Vector2, UnityEngine.Vector2, DG.Tweening.Plugins.Options.VectorOptions>>(null); func.Invoke(null, default(UnityEngine.RectTransform), default(float), default(float), default(bool)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_ShortcutExtensions_DOScale()
         {
             { var _ = DG.Tweening.ShortcutExtensions.DOScale(default(UnityEngine.Transform), default(UnityEngine.Vector3), default(float)); }
-            { var func = new StaticFunctionInvoker<UnityEngine.Transform, UnityEngine.Vector3, float, DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, UnityEngine.Vector3, DG.Tweening.Plugins.Options.VectorOptions>>(null); ((InvokerBase)func).Invoke(null, default(UnityEngine.Transform), default(UnityEngine.Vector3), default(float)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<UnityEngine.Transform, UnityEngine.Vector3, float, DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, UnityEngine.Vector3, DG.Tweening.Plugins.Options.VectorOptions>>(null); func.Invoke(null, default(UnityEngine.Transform), default(UnityEngine.Vector3), default(float)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -143,49 +143,49 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AudioSource_Stop()
         {
             (((UnityEngine.AudioSource)null)).Stop();
-            { var action = new InstanceActionInvoker<UnityEngine.AudioSource>(null); ((InvokerBase)action).Invoke(null); ((InvokerBase)action).Invoke(null); }
+            { var action = new InstanceActionInvoker<UnityEngine.AudioSource>(null); action.Invoke(null); action.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_RectTransform_Rotate()
         {
             (((UnityEngine.Transform)null)).Rotate(default(float), default(float), default(float));
-            { var action = new InstanceActionInvoker<UnityEngine.Transform, float, float, float>(null); ((InvokerBase)action).Invoke(null, default(float), default(float), default(float)); ((InvokerBase)action).Invoke(null); }
+            { var action = new InstanceActionInvoker<UnityEngine.Transform, float, float, float>(null); action.Invoke(null, default(float), default(float), default(float)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_Animator_SetTrigger()
         {
             (((UnityEngine.Animator)null)).SetTrigger(default(string));
-            { var action = new InstanceActionInvoker<UnityEngine.Animator, string>(null); ((InvokerBase)action).Invoke(null, default(string)); ((InvokerBase)action).Invoke(null); }
+            { var action = new InstanceActionInvoker<UnityEngine.Animator, string>(null); action.Invoke(null, default(string)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_Input_GetMouseButton()
         {
             UnityEngine.Input.GetMouseButton(default);
-            { var func = new StaticFunctionInvoker<int, bool>(null); ((InvokerBase)func).Invoke(null, default(int)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<int, bool>(null); func.Invoke(null, default(int)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_DOTween_KillAll()
         {
             DG.Tweening.DOTween.KillAll(default(bool), default(object[]));
-            { var func = new StaticFunctionInvoker<bool, object[], int>(null); ((InvokerBase)func).Invoke(null, default(bool), (object)default(object[])); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<bool, object[], int>(null); func.Invoke(null, default(bool), (object)default(object[])); func.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_GameObject_FindGameObjectsWithTag()
         {
             UnityEngine.GameObject.FindGameObjectsWithTag(default);
-            { var func = new StaticFunctionInvoker<string, UnityEngine.GameObject[]>(null); ((InvokerBase)func).Invoke(null, default(string)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<string, UnityEngine.GameObject[]>(null); func.Invoke(null, default(string)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_ShortcutExtensions_DOLocalMoveY()
         {
             { var _ = DG.Tweening.ShortcutExtensions.DOLocalMoveY(default(UnityEngine.Transform), default(float), default(float), default(bool)); }
-            { var func = new StaticFunctionInvoker<UnityEngine.Transform, float, float, bool, DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, UnityEngine.Vector3, DG.Tweening.Plugins.Options.VectorOptions>>(null); ((InvokerBase)func).Invoke(null, default(UnityEngine.Transform), default(float), default(float), default(bool)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<UnityEngine.Transform, float, float, bool, DG.Tweening.Core.TweenerCore<UnityEngine.Vector3, UnityEngine.Vector3, DG.Tweening.Plugins.Options.VectorOptions>>(null); func.Invoke(null, default(UnityEngine.Transform), default(float), default(float), default(bool)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Quaternion_Euler()
         {
             UnityEngine.Quaternion.Euler(default(float), default(float), default(float));
-            { var func = new StaticFunctionInvoker<float, float, float, UnityEngine.Quaternion>(null); ((InvokerBase)func).Invoke(null, default(float), default(float), default(float)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<float, float, float, UnityEngine.Quaternion>(null); func.Invoke(null, default(float), default(float), default(float)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -229,21 +229,21 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void string_Substring()
         {
             (((System.String)null)).Substring(default(int), default(int));
-            { var func = new InstanceFunctionInvoker<System.String, int, int, System.String>(null); ((InvokerBase)func).Invoke(null, default(int), default(int)); ((InvokerBase)func).Invoke(null); }
+            { var func = new InstanceFunctionInvoker<System.String, int, int, System.String>(null); func.Invoke(null, default(int), default(int)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void string_Format()
         {
             System.String.Format(default(string), default(object));
-            { var func = new StaticFunctionInvoker<string, object, string>(null); ((InvokerBase)func).Invoke(null, default(string), default(object)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<string, object, string>(null); func.Invoke(null, default(string), default(object)); func.Invoke(null); }
         }
 
         [Preserve]
         public static void string_Concat()
         {
             System.String.Concat(default(object), default(object));
-            { var func = new StaticFunctionInvoker<object, object, string>(null); ((InvokerBase)func).Invoke(null, default(object), default(object)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<object, object, string>(null); func.Invoke(null, default(object), default(object)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -258,14 +258,14 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Application_OpenURL()
         {
             UnityEngine.Application.OpenURL(default);
-            { var action = new StaticActionInvoker<string>(null); ((InvokerBase)action).Invoke(null, default(string)); ((InvokerBase)action).Invoke(null); }
+            { var action = new StaticActionInvoker<string>(null); action.Invoke(null, default(string)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void DG_Tweening_DOTween_Kill()
         {
             DG.Tweening.DOTween.Kill(default(object), default(bool));
-            { var func = new StaticFunctionInvoker<object, bool, int>(null); ((InvokerBase)func).Invoke(null, default(object), default(bool)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<object, bool, int>(null); func.Invoke(null, default(object), default(bool)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Mathf_Log10()
         {
             UnityEngine.Mathf.Log10(default);
-            { var func = new StaticFunctionInvoker<float, float>(null); ((InvokerBase)func).Invoke(null, default(float)); ((InvokerBase)func).Invoke(null); }
+            { var func = new StaticFunctionInvoker<float, float>(null); func.Invoke(null, default(float)); func.Invoke(null); }
         }
 
         [Preserve]
@@ -312,21 +312,21 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Screen_SetResolution()
         {
             UnityEngine.Screen.SetResolution(default(int), default(int), default(UnityEngine.FullScreenMode));
-            { var action = new StaticActionInvoker<int, int, UnityEngine.FullScreenMode>(null); ((InvokerBase)action).Invoke(null, default(int), default(int), default(UnityEngine.FullScreenMode)); ((InvokerBase)action).Invoke(null); }
+            { var action = new StaticActionInvoker<int, int, UnityEngine.FullScreenMode>(null); action.Invoke(null, default(int), default(int), default(UnityEngine.FullScreenMode)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_Screen_SetResolution_0()
         {
             UnityEngine.Screen.SetResolution(default(int), default(int), default(bool));
-            { var action = new StaticActionInvoker<int, int, bool>(null); ((InvokerBase)action).Invoke(null, default(int), default(int), default(bool)); ((InvokerBase)action).Invoke(null); }
+            { var action = new StaticActionInvoker<int, int, bool>(null); action.Invoke(null, default(int), default(int), default(bool)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void UnityEngine_Application_Quit()
         {
             UnityEngine.Application.Quit();
-            { var action = new StaticActionInvoker(null); ((InvokerBase)action).Invoke(null); ((InvokerBase)action).Invoke(null); }
+            { var action = new StaticActionInvoker(null); action.Invoke(null); action.Invoke(null); }
         }
 
         [Preserve]
@@ -354,14 +354,14 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SceneManagement_SceneManager_LoadScene()
         {
             UnityEngine.SceneManagement.SceneManager.LoadScene(default(string));
-            { var action = new StaticActionInvoker<string>(null); ((InvokerBase)action).Invoke(null, default(string)); ((InvokerBase)action).Invoke(null); }
+            { var action = new StaticActionInvoker<string>(null); action.Invoke(null, default(string)); action.Invoke(null); }
         }
 
         [Preserve]
         public static void Cinemachine_CinemachineImpulseSource_GenerateImpulse()
         {
             (((Cinemachine.CinemachineImpulseSource)null)).GenerateImpulse();
-            { var action = new InstanceActionInvoker<Cinemachine.CinemachineImpulseSource>(null); ((InvokerBase)action).Invoke(null); ((InvokerBase)action).Invoke(null); }
+            { var action = new InstanceActionInvoker<Cinemachine.CinemachineImpulseSource>(null); action.Invoke(null); action.Invoke(null); }
         }
     }
 }

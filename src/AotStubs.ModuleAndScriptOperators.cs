@@ -32,8 +32,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// scripting would look up an instantiation that was never built. The Invoke calls
 			// below reference both the argument and the no-argument overloads for the same reason.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -54,8 +54,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// from the two-argument shape used for the equality stubs, so both shapes need their
 			// own instantiation.
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -72,8 +72,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// compares equal to null.
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -87,8 +87,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -101,8 +101,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -115,8 +115,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -129,8 +129,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -142,8 +142,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -156,8 +156,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -170,8 +170,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -183,8 +183,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -197,8 +197,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -211,8 +211,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -225,8 +225,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -239,8 +239,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -253,8 +253,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -266,8 +266,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -280,8 +280,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -294,8 +294,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -307,8 +307,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -321,8 +321,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -335,8 +335,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -348,8 +348,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -362,8 +362,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -376,8 +376,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -390,8 +390,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -404,8 +404,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -418,8 +418,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -432,8 +432,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -446,8 +446,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -460,8 +460,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -473,8 +473,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -487,8 +487,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -501,8 +501,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -514,8 +514,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -528,8 +528,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -542,8 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -555,8 +555,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -569,8 +569,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -583,8 +583,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -599,8 +599,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -613,8 +613,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -627,8 +627,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -640,8 +640,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -654,8 +654,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -668,8 +668,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -681,8 +681,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -695,8 +695,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -709,8 +709,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -722,8 +722,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -736,8 +736,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -750,8 +750,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -764,8 +764,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o = default(UnityEngine.Object);
 			bool flag = (bool)o;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, o);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, o);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -778,8 +778,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a == a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -792,8 +792,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a2 = default(UnityEngine.Object);
 			bool flag = a != a2;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)staticFunctionInvoker).Invoke(null, a, a2);
-			((InvokerBase)staticFunctionInvoker).Invoke(null);
+			staticFunctionInvoker.Invoke(null, a, a2);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 }

@@ -30,10 +30,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler emit code for this generic instantiation, which it cannot create later at
             // run time. Casting null to MethodInfo picks the constructor that takes a MethodInfo.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
-            // The target is null because the function is static. This typed call and the
-            // base-class call after it reference both call paths, so neither is stripped.
+            // The target is null because the function is static. This call with the operands and
+            // the call after it reference both call paths, so neither is stripped.
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Same typed call as in the comparison stubs, with one argument and a null static
             // target.
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // it, deleting any one stub leaves the instantiation referenced by the rest.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -692,7 +692,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -707,7 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -721,7 +721,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -736,7 +736,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -751,7 +751,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -765,7 +765,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -780,7 +780,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -795,7 +795,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -809,7 +809,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -824,7 +824,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -839,7 +839,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -853,7 +853,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) a;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
         
         /// <summary>
@@ -868,7 +868,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
             invoker0.Invoke(null, a, b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
     }
 }
