@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void int_ToString()
         {
             default(System.Int32).ToString();
-            { var invoker = new ReflectionInvoker((System.Reflection.MethodInfo)null); invoker.Invoke(default(int)); invoker.Invoke(null); }
+            { var invoker = new ReflectionInvoker(null); invoker.Invoke(default(int)); invoker.Invoke(null); }
         }
 
         [Preserve]
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var resolution = default(UnityEngine.Resolution);
             { var _ = resolution.height; }
             resolution.height = default;
-            { var accessor = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null); accessor.GetValue(default(UnityEngine.Resolution)); accessor.SetValue(default(UnityEngine.Resolution), default(int)); }
+            { var accessor = new ReflectionPropertyAccessor(null); accessor.GetValue(default(UnityEngine.Resolution)); accessor.SetValue(default(UnityEngine.Resolution), default(int)); }
         }
 
         [Preserve]
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var resolution = default(UnityEngine.Resolution);
             { var _ = resolution.width; }
             resolution.width = default;
-            { var accessor = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null); accessor.GetValue(default(UnityEngine.Resolution)); accessor.SetValue(default(UnityEngine.Resolution), default(int)); }
+            { var accessor = new ReflectionPropertyAccessor(null); accessor.GetValue(default(UnityEngine.Resolution)); accessor.SetValue(default(UnityEngine.Resolution), default(int)); }
         }
 
         [Preserve]

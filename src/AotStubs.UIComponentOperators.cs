@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
@@ -28,8 +27,8 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a != b;
             // Creating the invoker with these exact type arguments makes the ahead-of-time
             // compiler emit code for this generic instantiation, which it cannot create later at
-            // run time. Casting null to MethodInfo picks the constructor that takes a MethodInfo.
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            // run time.
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null because the function is static. This call with the operands and
             // the call after it reference both call paths, so neither is stripped.
             invoker0.Invoke(null, a, b);
@@ -51,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two type arguments, the operand and the bool result, match the single-operand
             // conversion. The two-operand instantiation used by the comparison stubs does not
             // cover this shape.
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Same typed call as in the comparison stubs, with one argument and a null static
             // target.
             invoker0.Invoke(null, a);
@@ -73,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b;
             // This is the same instantiation the inequality stubs use. Because each stub repeats
             // it, deleting any one stub leaves the instantiation referenced by the rest.
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -88,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -102,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -117,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -132,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -146,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -161,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -176,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -190,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -205,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -220,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -234,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -249,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -264,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -278,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -293,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -308,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -323,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -338,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -353,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -367,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -382,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -397,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -411,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -426,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -441,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -455,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -470,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -485,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -499,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -514,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -529,7 +528,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -543,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -558,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -573,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -587,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -602,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -617,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -631,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -646,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -661,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -675,7 +674,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -690,7 +689,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -705,7 +704,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -719,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -734,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -749,7 +748,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -763,7 +762,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -778,7 +777,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -793,7 +792,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -807,7 +806,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -822,7 +821,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -837,7 +836,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Inequality */
             _ = a != b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
@@ -851,7 +850,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             /* Implicit */
             _ = (bool) a;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
         }
@@ -866,7 +865,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = null;
             /* Equality */
             _ = a == b;
-            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
         }
